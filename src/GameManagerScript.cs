@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class GameManagerScript : MonoBehaviour
+{
+    public string scena;
+    public int punti;
+    public int maxPunti;
+}
