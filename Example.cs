@@ -1,4 +1,3 @@
-// Does the engine's part: dotnet run -- SCENE SCORE MAXSCORE [Exit]
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;

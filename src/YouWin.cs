@@ -8,6 +8,7 @@ public class YouWin : MonoBehaviour
     private GameManagerScript gm;
     private int score;
     private int maxScore;
+    private static GameObject kept;
     public bool unlock;
     public Text scoreText;
     public string scena = "";
@@ -17,6 +18,8 @@ public class YouWin : MonoBehaviour
     {
         unlock = false;
         // Kept across scene loads so unlock outlives the switch to MainMenu.
+        Destroy(kept);
+        kept = gameObject;
         DontDestroyOnLoad(this.gameObject);
 
         gameManager = GameObject.FindGameObjectWithTag("GameManager");

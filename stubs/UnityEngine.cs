@@ -25,10 +25,8 @@ namespace UnityEngine
 
         public static void Destroy(GameObject obj) => GameObject.live.Remove(obj);
 
-        // Nothing is unloaded here, so nothing is kept.
-        public static void DontDestroyOnLoad(GameObject target)
-        {
-        }
+        // Nothing is unloaded here.
+        public static void DontDestroyOnLoad(GameObject target) { }
     }
 
     public static class Debug

@@ -16,5 +16,6 @@ public class YouWinTests
         Console.SetOut(output);
         Example.Main(a);
         Assert.Equal($"{a[0]}\nYour Score:\n{a[1]}/{a[2]}\nunlock: {end}\n", output.ToString());
+        Assert.Single(UnityEngine.GameObject.live);
     }
 }
